@@ -1043,12 +1043,14 @@ public class CanvaManager : NetworkBehaviour
         {
             Moral_Value = 1;
             Value.GetComponent<ScoreManager>().Moral_Value += Moral_Value;
+            Back = 1;
         }
 
         else if (RandomNumber == 32)
         {
             Moral_Value = 1;
             Value.GetComponent<ScoreManager>().Moral_Value += Moral_Value;
+            Back = 1;
         }
 
         else if (RandomNumber == 33)

@@ -198,6 +198,22 @@ public partial class GameVisualManager : NetworkBehaviour
     }
 
     /// <summary>
+    /// Every peer shows the card drawn for the clicking player's side at the clicked cell and keeps
+    /// it in VisualGameObject, so that the discard removes it.
+    /// </summary>
+    [Rpc(SendTo.Everyone)]
+    public void SpawnObjectRpc(int x, int y, PlayerType playerType)
+    {
+        if (playerType == PlayerType.ya) SpawnPrefabTransform = A_Prefab;
+        else if (playerType == PlayerType.yo) SpawnPrefabTransform = B_Prefab;
+        else return;
+        NewSpawnPrefabTransform = Instantiate(SpawnPrefabTransform, GetGridWorldPosotion(x, y), Quaternion.identity);
+        if (playerType == PlayerType.ya) SetImage_Ya(RandomNumber_Ya);
+        else SetImage_Yo(RandomNumber_Yo);
+        VisualGameObject.Add(NewSpawnPrefabTransform.gameObject);
+    }
+
+    /// <summary>
     /// Runs on the server. It picks a Ya index that has not been drawn yet and marks it, so no Ya
     /// card repeats within a session.
     /// </summary>
