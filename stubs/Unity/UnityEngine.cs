@@ -81,7 +81,6 @@ namespace UnityEngine
     {
         internal bool awoken, started;
         public GameObject gameObject { get; internal set; }
-        public Transform transform => gameObject.transform;
         public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
