@@ -152,15 +152,23 @@ public class JobTests : Play
         Assert.Null(GameObject.Find("Game"));
     }
 
+    [Theory]
+    [InlineData(false, "Lobby")]
+    [InlineData(true, "Scenes")]
+    public void EscapeOpensTheSettingsAndGivesThePanelBack(bool match, string panel)
+    {
+        if (match) ChooseSide(Ya);
+        Do("key Escape");
+        Assert.NotNull(GameObject.Find("Setting"));
+        Assert.Null(GameObject.Find(panel));
+        Do("key Escape");
+        Assert.Null(GameObject.Find("Setting"));
+        Assert.NotNull(GameObject.Find(panel));
+    }
+
     [Fact]
     public void Settings()
     {
-        Do("key Escape");
-        Assert.NotNull(GameObject.Find("Setting"));
-        Assert.Null(GameObject.Find("Lobby"));
-        Do("key Escape");
-        Assert.Null(GameObject.Find("Setting"));
-        Assert.NotNull(GameObject.Find("Lobby"));
         var music = GameObject.Find("Music").GetComponent<AudioSource>();
         Do("click SettingButton", "slide Volume 0.4", "click Mute");
         Assert.Equal(0, music.volume);

@@ -83,16 +83,4 @@ public class RuleTests : Play
         Do("frames 1");
         Assert.Contains(Text("TheEnd").Substring(0, 3), new[] { label, otherLabel });
     }
-
-    [Fact]
-    public void EscapeDuringAMatchHidesAndGivesBackTheScenes()
-    {
-        ChooseSide(Ya);
-        Do("key Escape");
-        Assert.NotNull(GameObject.Find("Setting"));
-        Assert.Null(GameObject.Find("Scenes"));
-        Do("key Escape");
-        Assert.Null(GameObject.Find("Setting"));
-        Assert.NotNull(GameObject.Find("Scenes"));
-    }
 }
