@@ -15,6 +15,11 @@ public class RuleTests : Play
         Assert.Equal(1, GameObject.Find("Host").GetComponent<HostAndClient>().ReadyToStart);
         Assert.Equal(0, Visual.LockClient);
         Assert.NotNull(GameObject.Find("StartButton"));
+
+        // A second Create shows a new code, but the host that runs does not start again: the turn
+        // still comes back to the one player.
+        Do("type CheckPeople 1", "click Create", "click StartButton", "click Cell0", "click Cell1", "click Deck", "click Discard");
+        Assert.Equal("第 1 位玩家行動", Text("Round"));
     }
 
     [Fact]

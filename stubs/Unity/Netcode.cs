@@ -82,8 +82,10 @@ namespace Unity.Netcode
             Singleton = this;
         }
 
+        /// <summary>While this process is already a server or a client, nothing starts again.</summary>
         public bool StartHost()
         {
+            if (IsServer || IsClient) return false;
             IsServer = IsClient = true;
             LocalClientId = 0;
             clients.Add(new NetworkClient { ClientId = LocalClientId });
@@ -93,7 +95,7 @@ namespace Unity.Netcode
         /// <summary>With no relay data to reach a host through, nothing starts.</summary>
         public bool StartClient()
         {
-            if (GetComponent<UnityTransport>().HostConnectionData == null) return false;
+            if (IsServer || IsClient || GetComponent<UnityTransport>().HostConnectionData == null) return false;
             IsClient = true;
             LocalClientId = 1;
             return true;
