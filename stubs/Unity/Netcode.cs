@@ -92,7 +92,7 @@ namespace Unity.Netcode
             return true;
         }
 
-        /// <summary>With no relay data to reach a host through, nothing starts.</summary>
+        /// <summary>Nothing starts while this process runs already, or with no relay data to reach a host through.</summary>
         public bool StartClient()
         {
             if (IsServer || IsClient || GetComponent<UnityTransport>().HostConnectionData == null) return false;
