@@ -64,11 +64,11 @@ public partial class GameVisualManager : NetworkBehaviour
     /// The server writes the drawn Ya index here and every peer can read it. Clients copy it into
     /// RandomNumber_Ya through SetRandom_YaRpc.
     /// </summary>
-    public NetworkVariable<int> RandomNumbers_Ya = new(0, NetworkVariableReadPermission.Everyone, NetworkVariableWritePermission.Owner);
+    public NetworkVariable<int> RandomNumbers_Ya = new(0, NetworkVariableReadPermission.Everyone, NetworkVariableWritePermission.Server);
     /// <summary>
     /// Yo counterpart of RandomNumbers_Ya. It holds the index drawn for the Yo side.
     /// </summary>
-    public NetworkVariable<int> RandomNumbers_Yo = new(0, NetworkVariableReadPermission.Everyone, NetworkVariableWritePermission.Owner);
+    public NetworkVariable<int> RandomNumbers_Yo = new(0, NetworkVariableReadPermission.Everyone, NetworkVariableWritePermission.Server);
 
 
     /// <summary>
@@ -115,9 +115,10 @@ public partial class GameVisualManager : NetworkBehaviour
         // That keeps IsOwner true only on the current player's peer, and owner-only checks in this
         // class depend on it.
         if (IsServer) NetworkObject.ChangeOwnership(GameManager.GetComponent<Gamemanager>().NextPlayer);       
-        // CheckStart moves from 0 to 1 the first time the client threshold is met. The panel is
-        // shown once, and later frames never re-enable it after GameStartRpc hides it.
-        if (NetworkManager.ConnectedClientsList.Count >= LockClient && CheckStart == 0)
+        // CheckStart moves from 0 to 1 the first time the client threshold is met on the server,
+        // which alone holds the connected clients. The panel is shown once, and later frames never
+        // re-enable it after GameStartRpc hides it.
+        if (IsServer && NetworkManager.ConnectedClientsList.Count >= LockClient && CheckStart == 0)
         {
             start.SetActive(true);
             CheckStart = 1;
@@ -349,8 +350,8 @@ public partial class GameVisualManager : NetworkBehaviour
         else if (RandomNumber == 2)
         {
             NewSpawnPrefabTransform.GetComponent<CanvaManager>().image.color = Color.green;
-            NewSpawnPrefabTransform.GetComponent<CanvaManager>().text.text = "G03" +
-                "「萊茵哈德行動」負責處理猶太人的財產。官員通過柏林的當舖、瑞士的珠寶市場來出售這些財物。然而，巨額財富也引發盜竊、貪腐等行為。" +
+            NewSpawnPrefabTransform.GetComponent<CanvaManager>().text.text = "G03\n" +
+                "「萊茵哈德行動」負責處理猶太人的財產。官員通過柏林的當舖、瑞士的珠寶市場來出售這些財物。然而，巨額財富也引發盜竊、貪腐等行為。\n" +
                 "若你沒收了大量猶太人的財物，你會如何處置?\n 是，直接上繳充實國庫" +
                 "            否，私藏珍貴物品變賣";
         }

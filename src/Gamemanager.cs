@@ -28,9 +28,11 @@ public class Gamemanager : NetworkBehaviour
     public event EventHandler OnClickOnCanvaButton;
 
     /// <summary>
-    /// Client id of the player whose turn it is, starting at 0.
+    /// Client id of the player whose turn it is, starting at 0. The server moves it and every peer
+    /// reads it.
     /// </summary>
-    public ulong NextPlayer;
+    public ulong NextPlayer { get => nextPlayer.Value; set => nextPlayer.Value = value; }
+    private NetworkVariable<ulong> nextPlayer = new(0, NetworkVariableReadPermission.Everyone, NetworkVariableWritePermission.Server);
     /// <summary>
     /// The side text that gridposition writes when the side is chosen.
     /// </summary>
@@ -62,13 +64,14 @@ public class Gamemanager : NetworkBehaviour
     }
 
     /// <summary>
-    /// Every peer removes the shown card, then the turn passes to the next connected player, back to
-    /// 0 after the last.
+    /// Every peer removes the shown card, then the server, which alone holds the connected players,
+    /// passes the turn to the next one, back to 0 after the last.
     /// </summary>
     [Rpc(SendTo.Everyone, RequireOwnership = false)]
     public void DestroyObjectRpc()
     {
         OnClickOnCanvaButton?.Invoke(this, EventArgs.Empty);
+        if (!IsServer) return;
         NextPlayer++;
         if (NextPlayer >= (ulong)NetworkManager.ConnectedClientsList.Count) NextPlayer = 0;
     }

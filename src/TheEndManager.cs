@@ -63,20 +63,20 @@ public class TheEndManager : MonoBehaviour
                 // The int overload of Random.Range excludes its upper bound, so this yields 0 or
                 // 1. Likewise (2, 4) yields 2 or 3.
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4) JudgeNumber = UnityEngine.Random.Range(0, 2);
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3) JudgeNumber = UnityEngine.Random.Range(2, 4);
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4) JudgeNumber = UnityEngine.Random.Range(2, 4);
             }
             else if (Score.GetComponent<ScoreManager>().Survive_Value <= 8)
             {
                 // This band has a single high-morality card, so no draw is made.
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4) JudgeNumber = 4;
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3) JudgeNumber = UnityEngine.Random.Range(5, 8);
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4) JudgeNumber = UnityEngine.Random.Range(5, 8);
             }
             else if (Score.GetComponent<ScoreManager>().Survive_Value >= 9)
             {
                 // (8, 13) draws one of five cards, 8 to 12. (13, 16) draws 13, 14 or 15. Across
                 // all bands, every ya index from 0 to 15 can be reached.
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4) JudgeNumber = UnityEngine.Random.Range(8, 13);
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3) JudgeNumber = UnityEngine.Random.Range(13, 16);
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4) JudgeNumber = UnityEngine.Random.Range(13, 16);
             }
             SetImage_Ya();
         }
@@ -88,19 +88,19 @@ public class TheEndManager : MonoBehaviour
             {
                 // Both low-survival yo cards are fixed, with no random draw.
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4) JudgeNumber = 0;
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3) JudgeNumber = 1;
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4) JudgeNumber = 1;
             }
             else if (Score.GetComponent<ScoreManager>().Survive_Value <= 5)
             {
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4) JudgeNumber = 2;
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3) JudgeNumber = UnityEngine.Random.Range(3, 5);
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4) JudgeNumber = UnityEngine.Random.Range(3, 5);
             }
             else if (Score.GetComponent<ScoreManager>().Survive_Value >= 6)
             {
                 // (5, 9) gives 5 to 8 and (9, 12) gives 9 to 11, so every yo index from 0 to 11
                 // can be reached.
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4) JudgeNumber = UnityEngine.Random.Range(5, 9);
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3) JudgeNumber = UnityEngine.Random.Range(9, 12);
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4) JudgeNumber = UnityEngine.Random.Range(9, 12);
             }
             SetImage_Yo();
         }

@@ -16,7 +16,7 @@ public class gridposition : MonoBehaviour
     public TextMeshProUGUI text;
     public GameObject Choose;
     public GameObject Game;
-    private int[] arr = new int[3];
+    private static int[] arr = new int[3];
     public GameObject[] GO = new GameObject[3];
     public void Start()
     {

@@ -55,6 +55,20 @@ public class JobTests : Play
     [Fact]
     public void ChooseASide()
     {
+        // The side adds the rolls of both picks: 2 and then 0 make 2, which gives 雅利安人.
+        static bool RollsTwoThenZero(int seed)
+        {
+            UnityEngine.Random.InitState(seed);
+            return UnityEngine.Random.Range(0, 3) == 2 && UnityEngine.Random.Range(0, 3) == 0;
+        }
+        int seed = 0;
+        while (!RollsTwoThenZero(seed)) seed++;
+        Host("1");
+        Do("click StartButton");
+        UnityEngine.Random.InitState(seed);
+        Do("click Cell0", "click Cell1");
+        Assert.Equal(Ya, Text("Side"));
+
         ChooseSide(Yo);
         Assert.Equal(Gamemanager.PlayerType.yo, Manager.GetPlayerType());
         Assert.Null(GameObject.Find("Choose"));

@@ -77,9 +77,9 @@ public class RuleTests : Play
 
     [Theory]
     [InlineData(Ya, 5, "G51", "G52")]
-    [InlineData(Ya, 3, "G53", "G54")]
+    [InlineData(Ya, 4, "G53", "G54")]
     [InlineData(Yo, 5, "J51", "J51")]
-    [InlineData(Yo, 3, "J52", "J52")]
+    [InlineData(Yo, 4, "J52", "J52")]
     public void EndingCardFollowsSideAndMorality(string side, int morality, string label, string otherLabel)
     {
         ChooseSide(side);

@@ -33,7 +33,8 @@ namespace Unity.Netcode
 
     public enum NetworkVariableWritePermission
     {
-        Owner
+        Owner,
+        Server
     }
 
     public class NetworkVariable<T>
@@ -74,8 +75,8 @@ namespace Unity.Netcode
         public bool IsServer { get; private set; }
         public bool IsClient { get; private set; }
         public ulong LocalClientId { get; private set; }
-        /// <summary>The clients that the server holds; a client holds none.</summary>
-        public IReadOnlyList<NetworkClient> ConnectedClientsList => clients;
+        /// <summary>The clients that the server holds; anywhere else, asking for them throws.</summary>
+        public IReadOnlyList<NetworkClient> ConnectedClientsList => IsServer ? clients : throw new InvalidOperationException("Only the server holds the connected clients.");
 
         private void Awake()
         {
