@@ -208,7 +208,7 @@ public partial class GameVisualManager : NetworkBehaviour
         if (playerType == PlayerType.ya) SpawnPrefabTransform = A_Prefab;
         else if (playerType == PlayerType.yo) SpawnPrefabTransform = B_Prefab;
         else return;
-        NewSpawnPrefabTransform = Instantiate(SpawnPrefabTransform, GetGridWorldPosotion(x, y), Quaternion.identity);
+        NewSpawnPrefabTransform = Instantiate(SpawnPrefabTransform, GetGridWorldPosition(x, y), Quaternion.identity);
         if (playerType == PlayerType.ya) SetImage_Ya(RandomNumber_Ya);
         else SetImage_Yo(RandomNumber_Yo);
         VisualGameObject.Add(NewSpawnPrefabTransform.gameObject);
@@ -286,7 +286,7 @@ public partial class GameVisualManager : NetworkBehaviour
     /// <summary>
     /// Returns the origin for every x and y. The grid coordinates do not affect the result.
     /// </summary>
-    private Vector2 GetGridWorldPosotion(int x, int y)
+    private Vector2 GetGridWorldPosition(int x, int y)
     {
         return new Vector2(0, 0);
     }
