@@ -113,13 +113,10 @@ namespace Unity.Netcode
 
 namespace Unity.Netcode.Transports.UTP
 {
-    /// <summary>Keeps the relay data that it is given.</summary>
+    /// <summary>Keeps the relay port and connection data that it is given; there is no network to use the rest.</summary>
     public class UnityTransport : Component
     {
-        public string RelayAddress { get; private set; }
         public ushort RelayPort { get; private set; }
-        public byte[] AllocationId { get; private set; }
-        public byte[] Key { get; private set; }
         public byte[] ConnectionData { get; private set; }
         public byte[] HostConnectionData { get; private set; }
 
@@ -130,10 +127,7 @@ namespace Unity.Netcode.Transports.UTP
 
         public void SetClientRelayData(string ipAddress, ushort port, byte[] allocationId, byte[] key, byte[] connectionData, byte[] hostConnectionData)
         {
-            RelayAddress = ipAddress;
             RelayPort = port;
-            AllocationId = allocationId;
-            Key = key;
             ConnectionData = connectionData;
             HostConnectionData = hostConnectionData;
         }
